@@ -1,0 +1,44 @@
+using System;
+using System.Windows.Forms;
+
+namespace BrateTo
+{
+    //*********************************************************
+    //* クラス名(英名)      ：DONT_DISASSEMBLE_ME2fdaadf09b6e4146898cab1af75c1574MELVODOR
+    //* クラス日本語名称    ：子画面FACTORYクラス
+    //*********************************************************
+    /// <summary>
+    /// 子画面FACTORYクラス
+    /// </summary>
+    public class DONT_DISASSEMBLE_ME2fdaadf09b6e4146898cab1af75c1574MELVODOR
+    {
+
+        #region インスタンス変数
+        #endregion
+
+        #region プロティ
+        #endregion
+
+        #region コンストラクタ
+        public DONT_DISASSEMBLE_ME2fdaadf09b6e4146898cab1af75c1574MELVODOR()
+        {
+            
+        }
+
+        #endregion
+
+        #region インスタンス化メソッド
+        public static IOutPut GetIOutPut(DONT_DISASSEMBLE_MEe46922c152d048b4a462d082af33f4faMELVODOR IOutPutType)
+        {
+            switch (IOutPutType)
+            {
+                case DONT_DISASSEMBLE_MEe46922c152d048b4a462d082af33f4faMELVODOR.TableDetail:
+                    return new DONT_DISASSEMBLE_ME2371f40bbd064642aa270ba6f1315276MELVODOR();
+                default:                
+                    throw new Exception(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME72f1405b33d047e18615a6b9a593b335MELVODOR);              
+            }
+        }
+        #endregion  
+
+    }
+}

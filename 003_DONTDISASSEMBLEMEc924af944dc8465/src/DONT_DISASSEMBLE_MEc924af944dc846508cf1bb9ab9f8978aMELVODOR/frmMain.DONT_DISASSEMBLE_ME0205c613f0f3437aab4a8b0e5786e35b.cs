@@ -1,0 +1,406 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
+{
+    public partial class DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR : DONT_DISASSEMBLE_MEfef5d77228f74d38b29a1887f4535c47MELVODOR
+    {
+        /// <summary>
+        /// 新規作成コンテンツ数
+        /// </summary>
+        int contentCount = 1;
+
+        /// <summary>
+        /// 開く選択されたファイル名
+        /// </summary>
+        List<string> openFiles = new List<string>();
+
+        /// <summary>
+        /// メイン画面を生成します。
+        /// </summary>
+        public DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 初期状態に戻す
+        /// </summary>
+        public override void DONT_DISASSEMBLE_ME1cccfe19b3f44f598dae138271cd6e84MELVODOR()
+        {
+            // The base reset runs first, then the status message is cleared.
+            base.DONT_DISASSEMBLE_ME1cccfe19b3f44f598dae138271cd6e84MELVODOR();
+            lblMsg.Text = "";
+        }
+
+        /// <summary>
+        /// メッセージを設定します。
+        /// </summary>
+        /// <param name="pDONT_DISASSEMBLE_ME4a1d218a6cd3490abdbd06ff2e5da897MELVODOR">メッセージ</param>
+        public void SetMsg(string pDONT_DISASSEMBLE_ME4a1d218a6cd3490abdbd06ff2e5da897MELVODOR)
+        {
+            lblMsg.Text = pDONT_DISASSEMBLE_ME4a1d218a6cd3490abdbd06ff2e5da897MELVODOR;
+        }
+
+        /// <summary>
+        /// 起動時の設定処理
+        /// </summary>
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            // The load event starts the startup sequence with action 0.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(0);
+        }
+
+        /// <summary>
+        /// Sql整形処理
+        /// </summary>
+        private void tbSqlFormat_Click(object sender, EventArgs e)
+        {
+            // The toolbar button and the F2 menu item share action 1, so both follow the same
+            // path.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(1);
+        }
+
+        /// <summary>
+        /// Sql整形処理
+        /// </summary>
+        private void mnuSqlFormat_Click(object sender, EventArgs e)
+        {
+            // The menu strip is hidden, but its shortcut keys still fire this handler.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(1);
+        }
+
+        /// <summary>
+        /// 新規画面処理
+        /// </summary>
+        private void tbNewWindow_Click(object sender, EventArgs e)
+        {
+            // Both the toolbar button and Ctrl+N create a window through action 2.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(2);
+        }
+
+        /// <summary>
+        /// 新規作成処理
+        /// </summary>
+        private void mnuNew_Click(object sender, EventArgs e)
+        {
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(2);
+        }
+
+        /// <summary>
+        /// 保存終了処理
+        /// </summary>
+        private void tbQuit_Click(object sender, EventArgs e)
+        {
+            // Action 7 saves every document and then quits.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(7);
+        }
+
+        /// <summary>
+        /// 保存せず終了処理
+        /// </summary>
+        private void tbQuitNoSave_Click(object sender, EventArgs e)
+        {
+            // Action 3 quits without saving anything.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(3);
+        }
+
+        /// <summary>
+        /// ファイルオープン処理
+        /// </summary>
+        private void tbOpen_Click(object sender, EventArgs e)
+        {
+            // Both the toolbar button and Ctrl+O open files through action 4.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(4);
+        }
+
+        /// <summary>
+        /// ファイルオープン処理
+        /// </summary>
+        private void mnuOpen_Click(object sender, EventArgs e)
+        {
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(4);
+        }
+
+        /// <summary>
+        /// 保存処理
+        /// </summary>
+        private void tbSave_Click(object sender, EventArgs e)
+        {
+            // Both the toolbar button and Ctrl+S save through action 5, which acts on the active
+            // document only.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(5);
+        }
+
+        /// <summary>
+        /// 保存処理
+        /// </summary>
+        private void mnuSave_Click(object sender, EventArgs e)
+        {
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(5);
+        }
+
+        /// <summary>
+        /// 全保存処理
+        /// </summary>
+        private void tbSaveAll_Click(object sender, EventArgs e)
+        {
+            // Action 6 saves every open document, not only the active one.
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(6);
+        }
+
+        /// <summary>
+        /// ホームページ表示処理
+        /// </summary>
+        private void tbHomePage_Click(object sender, EventArgs e)
+        {
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(9);
+        }
+
+        /// <summary>
+        /// 作者連絡処理
+        /// </summary>
+        private void tbMail_Click(object sender, EventArgs e)
+        {
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(10);
+        }
+
+        /// <summary>
+        /// Sql抽出処理
+        /// </summary>
+        private void tbGetSql_Click(object sender, EventArgs e)
+        {
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(11);
+        }
+
+        /// <summary>
+        /// 起動時の初期処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            lblMsg.Text = "";
+
+            // DockingMdi works with IsMdiContainer = true, which is set in the designer. The two
+            // settings should be changed together.
+            dockPanel.DocumentStyle
+                = WeifenLuo.WinFormsUI.Docking.DocumentStyle.DockingMdi;
+
+            // Startup opens one empty document window through action 2, so the editor never starts
+            // with no tabs.
+            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(2);
+
+            // The value is appended to the designer title "Sql整形", separated by a space.
+            Text = Text + " " + DONT_DISASSEMBLE_MEbae8b7fb99bf4f3d97bcd47343cd0348MELVODOR.DONT_DISASSEMBLE_ME59b4191974564b708948e3eb96cf8340MELVODOR();
+
+            SetMsg("SqlLiteへ、ようこそ");
+
+            // This instance call runs after the window and title are set up, so it sees a form
+            // that is already initialised.
+            DONT_DISASSEMBLE_MEbae8b7fb99bf4f3d97bcd47343cd0348MELVODOR Sexec = new DONT_DISASSEMBLE_MEbae8b7fb99bf4f3d97bcd47343cd0348MELVODOR();
+            Sexec.DONT_DISASSEMBLE_ME9fefe169740d4454a59cb30b7dccbec5MELVODOR();
+        }
+
+        /// <summary>
+        /// Sql整形処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            // Formatting applies only when the active content is a SQL document. Otherwise nothing
+            // happens and no message is shown.
+            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+
+            if (sqlDoc != null)
+            {
+                sqlDoc.DONT_DISASSEMBLE_ME85061b699d6c445abff3e3a4a88b1678MELVODOR();
+                SetMsg("Sql整形完成しました。");
+            }
+        }
+
+        /// <summary>
+        /// 新規画面登録を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a92()
+        {
+            // Numbering restarts when every window is closed, so the next new window is titled
+            // Sql1 again.
+            if (dockPanel.Contents.Count == 0)
+            {
+                contentCount = 1;
+            }
+            
+            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
+                = new DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR(this);
+
+            sqlDoc.ShowHint
+                = WeifenLuo.WinFormsUI.Docking.DockState.Document;
+
+            // This uses post-increment. With contentCount at 1, the title becomes "Sql1" and the
+            // counter moves to 2. Titles are not checked for uniqueness.
+            sqlDoc.Text
+                = "Sql" + contentCount++;
+
+            // The content is shown as a tabbed document because ShowHint is set to Document above.
+            sqlDoc.Show(dockPanel);
+
+            SetMsg("新規Sqlウィンドウを作成しました。");
+        }
+
+        /// <summary>
+        /// 保存せず終了処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a93()
+        {
+            // This path performs no save of its own.
+            DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME392634bb3f214b15b522b2f86eebbd01MELVODOR();
+        }
+
+        /// <summary>
+        /// ファイルオープン処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a94()
+        {
+            // The previous selection is replaced entirely. Action 8 then loads every name in the
+            // new list.
+            openFiles = DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.
+                DONT_DISASSEMBLE_MEc5d02f306b1f4e10aba806b6aad561e3MELVODORs(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_MEd331df0e53114b9ea86b5ffe1b6d088aMELVODOR);
+            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(8);
+            SetMsg("ファイルを開きました。");
+        }
+
+        /// <summary>
+        /// 保存処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a95()
+        {
+            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
+                = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+
+            if (sqlDoc != null)
+            {
+                // The saved message appears only when the save call returns true. A false result
+                // leaves the previous message in place.
+                if (sqlDoc.DONT_DISASSEMBLE_MEe54e66161548493a903fe6dd27eff7a1MELVODOR())
+                {
+                    SetMsg(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 全保存処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a96()
+        {
+            // Each item in dockPanel.Contents is cast to the document type. Any content of another
+            // type would throw InvalidCastException and stop the remaining saves.
+            foreach(DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
+                in dockPanel.Contents)
+            {
+                sqlDoc.DONT_DISASSEMBLE_MEe54e66161548493a903fe6dd27eff7a1MELVODOR();
+            }
+
+            // With no windows open, the status message is left unchanged.
+            if (dockPanel.Contents.Count > 0)
+            {
+                SetMsg(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
+            }
+        }
+
+        /// <summary>
+        /// 保存終了処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a97()
+        {
+            // Save-all runs before quit, so every open document is written before the no-save exit
+            // path runs.
+            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(6);
+            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(3);
+        }
+
+        /// <summary>
+        /// ファイル読込処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a98()
+        {
+            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc = null;
+
+            // An empty list loads nothing and sets no message.
+            foreach (string files in openFiles)
+            {
+                // Only names ending in .sql are loaded. The check ignores case and surrounding
+                // whitespace, and any other file is skipped without a message.
+                if (files.Trim().ToUpper().EndsWith(".SQL"))
+                {
+                    sqlDoc = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+
+                    // A file goes into the active window only when that window is a SQL document
+                    // and its flag allows reuse. Otherwise a new window is created for it.
+                    if (sqlDoc != null && sqlDoc.DONT_DISASSEMBLE_ME603f2df9598f4f3193c3785c3f65744aMELVODOR)
+                    {
+                        sqlDoc.DONT_DISASSEMBLE_ME62144e517f01428881253679c966b56eMELVODOR(files);
+                    }
+                    else
+                    {
+                        // This relies on action 2 leaving the newly created window as the active
+                        // content. The next line dereferences that content without a null check.
+                        DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(2);
+                        sqlDoc = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+                        sqlDoc.DONT_DISASSEMBLE_ME62144e517f01428881253679c966b56eMELVODOR(files);
+                    }
+
+                    // This runs once per loaded file, so after several files the status bar shows
+                    // only the last message.
+                    SetMsg("ファイルをロードしました。");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 指定ファイルを読み込みます。
+        /// </summary>
+        public void DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(List<string> pDONT_DISASSEMBLE_ME4742dbe86fff430b8f9c220ab3b3c161MELVODOR)
+        {
+            // External callers use the same load path as the open dialog. The given list replaces
+            // openFiles, and its reference is stored as it stands.
+            openFiles = pDONT_DISASSEMBLE_ME4742dbe86fff430b8f9c220ab3b3c161MELVODOR;
+            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(8);
+        }
+
+        /// <summary>
+        /// ホームページ表示処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a99()
+        {
+            // Process.Start hands the value to the shell, which opens it with the default handler.
+            System.Diagnostics.Process.Start(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR);
+        }
+
+        /// <summary>
+        /// 作者連絡処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a910()
+        {
+            // The mail address is joined with a subject and body query. The body lines use %0D%0A
+            // for line breaks inside the message.
+            System.Diagnostics.Process.Start(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME7bb61d842712474d824004fea3bae45cMELVODOR("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_MEd623ffede20e4a60884becf206293dcfMELVODOR
+                + "\r\n" + "?subject=SqlLite_【作者連絡】&body=\r\n【氏名】%0D%0A\r\n%0D%0A%0D%0A\r\n【連絡内容】%0D%0A%0D%0A");
+        }
+
+        /// <summary>
+        /// Sql取得処理を行います。
+        /// </summary>
+        public void ERENDIA9fb120489d164d36a3e6ce982b3e48a911()
+        {
+            // Extraction runs only when a SQL document is active. No status message is set here.
+            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
+                = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+
+            if (sqlDoc != null)
+            {
+                sqlDoc.DONT_DISASSEMBLE_MEdcc592ed55494cf9bf4f3da990c1fa73MELVODOR();
+            }
+        }
+
+    }
+}
