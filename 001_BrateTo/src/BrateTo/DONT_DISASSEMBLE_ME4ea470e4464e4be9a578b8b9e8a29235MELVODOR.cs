@@ -11,7 +11,7 @@ namespace BrateTo
     //* クラス日本語名称    ：名称入力クラス
     //* 機能説明            ：リスト出力時、リスト出力名称を入力する。
     //*********************************************************
-    public class DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR : DONT_DISASSEMBLE_MEa2c8b7676ace4ff7ab87b218a11581b6MELVODOR
+    public class DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
     {
         #region インスタンス変数
         private List<string> mNameList = new List<string>();

@@ -11,7 +11,7 @@ namespace BrateTo
     //* クラス日本語名称    ：メッセージウィンドウクラス
     //* 機能説明            ：警告メッセージを表示する。
     //*********************************************************
-    public class DONT_DISASSEMBLE_ME6e587279f0af42c49cf0a3d62641c617MELVODOR : DONT_DISASSEMBLE_MEa2c8b7676ace4ff7ab87b218a11581b6MELVODOR
+    public class DONT_DISASSEMBLE_ME6e587279f0af42c49cf0a3d62641c617MELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
     {
         #region インスタンス変数
         private System.ComponentModel.IContainer components = null;

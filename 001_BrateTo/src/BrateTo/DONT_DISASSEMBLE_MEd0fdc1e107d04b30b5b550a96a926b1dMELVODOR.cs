@@ -8,7 +8,7 @@ namespace BrateTo
     /// Base for command hosts. Commands are methods named by a fixed prefix plus a number and are
     /// found by reflection.
     /// </summary>
-    public abstract class DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
+    public abstract class DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR : Form
     {
         /// <summary>
         /// Re-entry guard that stops a second command from starting while one is still running.
@@ -20,7 +20,14 @@ namespace BrateTo
 
 
         /// <summary>
-        /// Calls the non-public method whose name is the prefix plus actionid. If no such method
+        /// 初期状態に戻す
+        /// </summary>
+        public virtual void DONT_DISASSEMBLE_ME1cccfe19b3f44f598dae138271cd6e84MELVODOR()
+        {
+        }
+
+        /// <summary>
+        /// Calls the public method whose name is the prefix plus actionid. If no such method
         /// exists, m is null and the resulting NullReferenceException has no inner exception to
         /// rethrow.
         /// </summary>
@@ -29,7 +36,7 @@ namespace BrateTo
             try
             {
                 Type t = this.GetType();
-                MethodInfo m = t.GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + actionid.ToString(), BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null);//注意此处方法调用的方式
+                MethodInfo m = t.GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + actionid.ToString(), BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);//注意此处方法调用的方式
                 m.Invoke(this, null);
             }
             catch (Exception e)
@@ -56,7 +63,7 @@ namespace BrateTo
                 Application.DoEvents();//防止用户重复操作界面
                 DONT_DISASSEMBLE_ME779ccd3da7364e608679518d2e8dd647MELVODOR = true;
                 Type t = this.GetType();
-                // Unlike the method above, this looks up only public methods. Errors are reported
+                // Like the method above, this looks up only public methods. Errors are reported
                 // through the exception helper instead of being thrown.
                 MethodInfo m = t.GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + pintCmdIndex.ToString(), BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
                 m.Invoke(this, null);

@@ -12,7 +12,7 @@ namespace BrateTo
     /// <summary>
     /// 実行中ウィンドウクラス
     /// </summary>
-    public class DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR : DONT_DISASSEMBLE_MEa2c8b7676ace4ff7ab87b218a11581b6MELVODOR
+    public class DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
     {
         #region インスタンス変数
         private System.ComponentModel.IContainer components = null;

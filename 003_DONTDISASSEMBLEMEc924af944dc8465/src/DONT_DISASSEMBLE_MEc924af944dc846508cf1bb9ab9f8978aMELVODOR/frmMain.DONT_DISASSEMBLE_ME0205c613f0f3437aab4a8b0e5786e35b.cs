@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using BrateTo;
+using SqlLite;
 
 namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
 {
-    public partial class DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR : DONT_DISASSEMBLE_MEfef5d77228f74d38b29a1887f4535c47MELVODOR
+    public partial class DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
     {
         /// <summary>
         /// 新規作成コンテンツ数
@@ -49,7 +51,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void frmMain_Load(object sender, EventArgs e)
         {
             // The load event starts the startup sequence with action 0.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(0);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(0);
         }
 
         /// <summary>
@@ -59,7 +61,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // The toolbar button and the F2 menu item share action 1, so both follow the same
             // path.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(1);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(1);
         }
 
         /// <summary>
@@ -68,7 +70,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void mnuSqlFormat_Click(object sender, EventArgs e)
         {
             // The menu strip is hidden, but its shortcut keys still fire this handler.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(1);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(1);
         }
 
         /// <summary>
@@ -77,7 +79,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbNewWindow_Click(object sender, EventArgs e)
         {
             // Both the toolbar button and Ctrl+N create a window through action 2.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(2);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(2);
         }
 
         /// <summary>
@@ -85,7 +87,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void mnuNew_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(2);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(2);
         }
 
         /// <summary>
@@ -94,7 +96,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbQuit_Click(object sender, EventArgs e)
         {
             // Action 7 saves every document and then quits.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(7);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(7);
         }
 
         /// <summary>
@@ -103,7 +105,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbQuitNoSave_Click(object sender, EventArgs e)
         {
             // Action 3 quits without saving anything.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(3);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(3);
         }
 
         /// <summary>
@@ -112,7 +114,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbOpen_Click(object sender, EventArgs e)
         {
             // Both the toolbar button and Ctrl+O open files through action 4.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(4);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(4);
         }
 
         /// <summary>
@@ -120,7 +122,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void mnuOpen_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(4);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(4);
         }
 
         /// <summary>
@@ -130,7 +132,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // Both the toolbar button and Ctrl+S save through action 5, which acts on the active
             // document only.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(5);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(5);
         }
 
         /// <summary>
@@ -138,7 +140,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void mnuSave_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(5);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(5);
         }
 
         /// <summary>
@@ -147,7 +149,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbSaveAll_Click(object sender, EventArgs e)
         {
             // Action 6 saves every open document, not only the active one.
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(6);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(6);
         }
 
         /// <summary>
@@ -155,7 +157,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void tbHomePage_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(9);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(9);
         }
 
         /// <summary>
@@ -163,7 +165,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void tbMail_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(10);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(10);
         }
 
         /// <summary>
@@ -171,7 +173,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void tbGetSql_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(11);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(11);
         }
 
         /// <summary>
@@ -188,17 +190,17 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
 
             // Startup opens one empty document window through action 2, so the editor never starts
             // with no tabs.
-            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(2);
+            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(2);
 
             // The value is appended to the designer title "Sql整形", separated by a space.
-            Text = Text + " " + DONT_DISASSEMBLE_MEbae8b7fb99bf4f3d97bcd47343cd0348MELVODOR.DONT_DISASSEMBLE_ME59b4191974564b708948e3eb96cf8340MELVODOR();
+            Text = Text + " " + UpdateChecker.DONT_DISASSEMBLE_ME59b4191974564b708948e3eb96cf8340MELVODOR();
 
             SetMsg("SqlLiteへ、ようこそ");
 
             // This instance call runs after the window and title are set up, so it sees a form
             // that is already initialised.
-            DONT_DISASSEMBLE_MEbae8b7fb99bf4f3d97bcd47343cd0348MELVODOR Sexec = new DONT_DISASSEMBLE_MEbae8b7fb99bf4f3d97bcd47343cd0348MELVODOR();
-            Sexec.DONT_DISASSEMBLE_ME9fefe169740d4454a59cb30b7dccbec5MELVODOR();
+            UpdateChecker Sexec = new UpdateChecker();
+            Sexec.Start();
         }
 
         /// <summary>
@@ -208,11 +210,11 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // Formatting applies only when the active content is a SQL document. Otherwise nothing
             // happens and no message is shown.
-            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+            FileForm sqlDoc = dockPanel.ActiveContent as FileForm;
 
             if (sqlDoc != null)
             {
-                sqlDoc.DONT_DISASSEMBLE_ME85061b699d6c445abff3e3a4a88b1678MELVODOR();
+                sqlDoc.FormatText();
                 SetMsg("Sql整形完成しました。");
             }
         }
@@ -229,8 +231,8 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                 contentCount = 1;
             }
             
-            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
-                = new DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR(this);
+            FileForm sqlDoc
+                = new FileForm(this);
 
             sqlDoc.ShowHint
                 = WeifenLuo.WinFormsUI.Docking.DockState.Document;
@@ -252,7 +254,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a93()
         {
             // This path performs no save of its own.
-            DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME392634bb3f214b15b522b2f86eebbd01MELVODOR();
+            Common.DONT_DISASSEMBLE_ME392634bb3f214b15b522b2f86eebbd01MELVODOR();
         }
 
         /// <summary>
@@ -262,9 +264,9 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // The previous selection is replaced entirely. Action 8 then loads every name in the
             // new list.
-            openFiles = DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.
-                DONT_DISASSEMBLE_MEc5d02f306b1f4e10aba806b6aad561e3MELVODORs(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_MEd331df0e53114b9ea86b5ffe1b6d088aMELVODOR);
-            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(8);
+            openFiles = Common.
+                DONT_DISASSEMBLE_MEc5d02f306b1f4e10aba806b6aad561e3MELVODORs(Common.FileFilter);
+            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(8);
             SetMsg("ファイルを開きました。");
         }
 
@@ -273,16 +275,16 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a95()
         {
-            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
-                = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+            FileForm sqlDoc
+                = dockPanel.ActiveContent as FileForm;
 
             if (sqlDoc != null)
             {
                 // The saved message appears only when the save call returns true. A false result
                 // leaves the previous message in place.
-                if (sqlDoc.DONT_DISASSEMBLE_MEe54e66161548493a903fe6dd27eff7a1MELVODOR())
+                if (sqlDoc.SaveFile())
                 {
-                    SetMsg(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
+                    SetMsg(Common.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
                 }
             }
         }
@@ -294,16 +296,16 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // Each item in dockPanel.Contents is cast to the document type. Any content of another
             // type would throw InvalidCastException and stop the remaining saves.
-            foreach(DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
+            foreach(FileForm sqlDoc
                 in dockPanel.Contents)
             {
-                sqlDoc.DONT_DISASSEMBLE_MEe54e66161548493a903fe6dd27eff7a1MELVODOR();
+                sqlDoc.SaveFile();
             }
 
             // With no windows open, the status message is left unchanged.
             if (dockPanel.Contents.Count > 0)
             {
-                SetMsg(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
+                SetMsg(Common.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
             }
         }
 
@@ -314,8 +316,8 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // Save-all runs before quit, so every open document is written before the no-save exit
             // path runs.
-            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(6);
-            DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(3);
+            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(6);
+            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(3);
         }
 
         /// <summary>
@@ -323,7 +325,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a98()
         {
-            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc = null;
+            FileForm sqlDoc = null;
 
             // An empty list loads nothing and sets no message.
             foreach (string files in openFiles)
@@ -332,21 +334,21 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                 // whitespace, and any other file is skipped without a message.
                 if (files.Trim().ToUpper().EndsWith(".SQL"))
                 {
-                    sqlDoc = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+                    sqlDoc = dockPanel.ActiveContent as FileForm;
 
                     // A file goes into the active window only when that window is a SQL document
                     // and its flag allows reuse. Otherwise a new window is created for it.
-                    if (sqlDoc != null && sqlDoc.DONT_DISASSEMBLE_ME603f2df9598f4f3193c3785c3f65744aMELVODOR)
+                    if (sqlDoc != null && sqlDoc.IsEmpty)
                     {
-                        sqlDoc.DONT_DISASSEMBLE_ME62144e517f01428881253679c966b56eMELVODOR(files);
+                        sqlDoc.OpenFile(files);
                     }
                     else
                     {
                         // This relies on action 2 leaving the newly created window as the active
                         // content. The next line dereferences that content without a null check.
-                        DONT_DISASSEMBLE_ME22db5660b4194d2d98a264e0915bce18MELVODOR(2);
-                        sqlDoc = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
-                        sqlDoc.DONT_DISASSEMBLE_ME62144e517f01428881253679c966b56eMELVODOR(files);
+                        DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(2);
+                        sqlDoc = dockPanel.ActiveContent as FileForm;
+                        sqlDoc.OpenFile(files);
                     }
 
                     // This runs once per loaded file, so after several files the status bar shows
@@ -364,7 +366,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
             // External callers use the same load path as the open dialog. The given list replaces
             // openFiles, and its reference is stored as it stands.
             openFiles = pDONT_DISASSEMBLE_ME4742dbe86fff430b8f9c220ab3b3c161MELVODOR;
-            DONT_DISASSEMBLE_MEcd40db6fe5544255872f601b63fea3beMELVODOR(8);
+            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(8);
         }
 
         /// <summary>
@@ -373,7 +375,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a99()
         {
             // Process.Start hands the value to the shell, which opens it with the default handler.
-            System.Diagnostics.Process.Start(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR);
+            System.Diagnostics.Process.Start(Common.DONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR);
         }
 
         /// <summary>
@@ -383,7 +385,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // The mail address is joined with a subject and body query. The body lines use %0D%0A
             // for line breaks inside the message.
-            System.Diagnostics.Process.Start(DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_ME7bb61d842712474d824004fea3bae45cMELVODOR("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + DONT_DISASSEMBLE_ME7fa29c362d33421ead089bdb6ee644e2MELVODOR.DONT_DISASSEMBLE_MEd623ffede20e4a60884becf206293dcfMELVODOR
+            System.Diagnostics.Process.Start(Common.Decrypt("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + Common.DONT_DISASSEMBLE_MEd623ffede20e4a60884becf206293dcfMELVODOR
                 + "\r\n" + "?subject=SqlLite_【作者連絡】&body=\r\n【氏名】%0D%0A\r\n%0D%0A%0D%0A\r\n【連絡内容】%0D%0A%0D%0A");
         }
 
@@ -393,12 +395,12 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a911()
         {
             // Extraction runs only when a SQL document is active. No status message is set here.
-            DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR sqlDoc
-                = dockPanel.ActiveContent as DONT_DISASSEMBLE_ME9d8b292676b74feea2b97f271539e6feMELVODOR;
+            FileForm sqlDoc
+                = dockPanel.ActiveContent as FileForm;
 
             if (sqlDoc != null)
             {
-                sqlDoc.DONT_DISASSEMBLE_MEdcc592ed55494cf9bf4f3da990c1fa73MELVODOR();
+                sqlDoc.ExtractSql();
             }
         }
 

@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using ICSharpCode.TextEditor.Document;
 using WeifenLuo.WinFormsUI.Docking;
+using DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR;
 
 namespace SqlLite
 {
@@ -21,7 +22,7 @@ namespace SqlLite
 
 		private ICSharpCode.TextEditor.TextEditorControl textEditorControl1;
 
-		private MainForm mMainForm;
+		private DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR mMainForm;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -71,7 +72,7 @@ namespace SqlLite
 
 		private string mFilePath = "";
 
-		public FileForm(MainForm pMainForm)
+		public FileForm(DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR pMainForm)
 		{
 			InitializeComponent();
 			this.mMainForm = pMainForm;
@@ -266,7 +267,7 @@ namespace SqlLite
 				{
 					// Dropped files go to the main form rather than into this editor.
 					List<string> prmFiles = new List<string>((string[])data);
-					mMainForm.OpenFiles(prmFiles);
+					mMainForm.DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(prmFiles);
 				}
 			}
 		}

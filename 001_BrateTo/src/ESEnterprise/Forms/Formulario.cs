@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Web.UI;
 using System.Web;
+using MELVODOR;
 
 namespace ESEnterprise.Forms
 {
