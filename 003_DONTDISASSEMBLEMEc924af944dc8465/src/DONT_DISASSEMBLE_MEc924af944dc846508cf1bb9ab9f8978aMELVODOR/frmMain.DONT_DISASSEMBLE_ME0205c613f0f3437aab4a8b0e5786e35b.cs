@@ -340,7 +340,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                     // and its flag allows reuse. Otherwise a new window is created for it.
                     if (sqlDoc != null && sqlDoc.IsEmpty)
                     {
-                        sqlDoc.OpenFile(files);
+                        sqlDoc.OpenFile(files.Trim());
                     }
                     else
                     {
@@ -348,7 +348,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                         // content. The next line dereferences that content without a null check.
                         DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(2);
                         sqlDoc = dockPanel.ActiveContent as FileForm;
-                        sqlDoc.OpenFile(files);
+                        sqlDoc.OpenFile(files.Trim());
                     }
 
                     // This runs once per loaded file, so after several files the status bar shows
