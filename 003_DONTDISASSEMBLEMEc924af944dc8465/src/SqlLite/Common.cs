@@ -348,11 +348,19 @@ namespace SqlLite
 		}
 
 		/// <summary>
-		/// Hands the download address to the system's handler.
+		/// Hands the download address to the system's handler. It runs on the update check's
+		/// thread, so a failure is shown rather than thrown.
 		/// </summary>
 		public static void RunUpdate(string pAddress)
 		{
-			Process.Start(pAddress);
+			try
+			{
+				Process.Start(pAddress);
+			}
+			catch (Exception ex)
+			{
+				ShowError(ex);
+			}
 		}
 	}
 }
