@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Windows.Forms;
 using SqlLite;
 
@@ -30,9 +29,9 @@ namespace BrateTo
         public static string DONT_DISASSEMBLE_ME499994dc0b56413987b8af66f41e594fMELVODOR = "詳しくはホームページをご覧ください。";
 
         /// <summary>
-        /// Home page address (app.config: HomePage).
+        /// Home page address.
         /// </summary>
-        public static string DONT_DISASSEMBLE_ME79f243ef8c3b4687976fa2b10e581a1aMELVODOR = ConfigurationManager.AppSettings["HomePage"];
+        public static string DONT_DISASSEMBLE_ME79f243ef8c3b4687976fa2b10e581a1aMELVODOR = Common.DONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR;
 
         /// <summary>
         /// String入力値チェック: true when the text is empty.
