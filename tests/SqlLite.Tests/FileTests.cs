@@ -59,6 +59,29 @@ namespace SqlLite.Tests
         }
 
         [Fact]
+        public void TabSavedThroughTheDialogKeepsItsFile()
+        {
+            string path = Path.Combine(folder, "new.sql");
+            using (MainWindow main = new MainWindow())
+            {
+                main.ActiveTab.SetText("select n from t3");
+                Dialogs.AnswerNext(path);
+                main.Click("保存");
+                Assert.Equal("new.sql", main.ActiveTab.Text);
+
+                main.ActiveTab.SetText("select n from t3 where n > 1");
+                int shown = Dialogs.Closed.Count;
+                using (Dialogs.CloseNext())
+                {
+                    main.Click("保存");
+                }
+
+                Assert.Equal("select n from t3 where n > 1", File.ReadAllText(path));
+                Assert.Equal(shown, Dialogs.Closed.Count);
+            }
+        }
+
+        [Fact]
         public void CancelledDialogsOpenAndSaveNothing()
         {
             using (MainWindow main = new MainWindow())

@@ -223,7 +223,7 @@ namespace SqlLite
 				string lPath = Common.ShowSaveDialog(Common.FileFilter, this.Text + Common.Decrypt("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZ9oUlimqwPAhLQhzEroRnU"));
 				if (lPath.IsNullOrEmpty() == false)
 				{
-					// The chosen path is not stored, so the next save asks again.
+					this.mFilePath = lPath;
 					this.textEditorControl1.SaveFile(lPath);
 					System.IO.FileInfo fi = new System.IO.FileInfo(lPath);
 					this.Text = fi.Name;
