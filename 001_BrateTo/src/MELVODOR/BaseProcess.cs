@@ -13,9 +13,10 @@ namespace MELVODOR {
         protected DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR ProgressForm { get; private set; }
 
         public void Run() {
-            ProgressForm = new DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR();
-            ProgressForm.DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODORObj = this;
-            ProgressForm.ShowDialog();
+            using (ProgressForm = new DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR()) {
+                ProgressForm.DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODORObj = this;
+                ProgressForm.ShowDialog();
+            }
         }
 
         public abstract void Execute();
