@@ -598,9 +598,10 @@ namespace MELVODOR {
                     # region Double
 
                     case "NUMERIC":
-                    // Length becomes "precision,scale" with precision taken as ColumnSize minus 2,
-                    // which removes the sign and decimal point from the display width; for
-                    // example, ColumnSize 12 and scale 2 give "10,2". A non-numeric ColumnSize
+                    // Length becomes "precision,scale" with precision taken from NumericPrecision;
+                    // when that is not numeric it falls back to ColumnSize minus 2, which removes
+                    // the sign and decimal point from the display width; for example, ColumnSize
+                    // 12 and scale 2 give "10,2". A non-numeric ColumnSize in that fallback
                     // throws out of this method because this parse is not wrapped in a try.
                     case "DECIMAL": {
 
@@ -617,7 +618,8 @@ namespace MELVODOR {
                         string strColumnOrdinal = Common.ToStr(drRow["ColumnOrdinal"]);
 
                         // 解決策：整数部分
-                        drNewEntityColumnRow.DataLength = (int.Parse(strColumnSize) - 2).ToString() + "," + strNumericScale;
+                        int intPrecision;
+                        drNewEntityColumnRow.DataLength = (int.TryParse(strPrecision, out intPrecision) ? intPrecision : int.Parse(strColumnSize) - 2).ToString() + "," + strNumericScale;
 
                         break;
                     }
