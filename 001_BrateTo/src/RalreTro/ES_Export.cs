@@ -314,7 +314,7 @@ namespace RalreTro
                 objItem.ColumnName = Common.NullToString(objRow["ColumnName"]);
                 objItem.ColumnNameDB = Common.NullToString(objRow["ColumnName"]);
                 // データタイプ
-                objItem.DataType = Common.NullToString(objRow["ProviderType"]);
+                objItem.DataType = GetColumnDataType(Common.NullToString(objRow["ProviderType"]));
                 objItem.Length = "";
                 // The comparison ignores case because the provider value is upper-cased first.
                 // Only the types handled below decide whether and how a length is shown.
