@@ -386,7 +386,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
             // The mail address is joined with a subject and body query. The body lines use %0D%0A
             // for line breaks inside the message.
             System.Diagnostics.Process.Start(Common.Decrypt("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + Common.DONT_DISASSEMBLE_MEd623ffede20e4a60884becf206293dcfMELVODOR
-                + "\r\n" + "?subject=SqlLite_【作者連絡】&body=\r\n【氏名】%0D%0A\r\n%0D%0A%0D%0A\r\n【連絡内容】%0D%0A%0D%0A");
+                + "?subject=SqlLite_【作者連絡】&body=【氏名】%0D%0A%0D%0A%0D%0A【連絡内容】%0D%0A%0D%0A");
         }
 
         /// <summary>
