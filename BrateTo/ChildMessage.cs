@@ -7,11 +7,11 @@ using System.Windows.Forms;
 namespace BrateTo
 {
     //*********************************************************
-    //* クラス名(英名)      ：DONT_DISASSEMBLE_ME6e587279f0af42c49cf0a3d62641c617MELVODOR
+    //* クラス名(英名)      ：ChildMessage
     //* クラス日本語名称    ：メッセージウィンドウクラス
     //* 機能説明            ：警告メッセージを表示する。
     //*********************************************************
-    public class DONT_DISASSEMBLE_ME6e587279f0af42c49cf0a3d62641c617MELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
+    public class ChildMessage : BaseForm
     {
         #region インスタンス変数
         private System.ComponentModel.IContainer components = null;
@@ -28,7 +28,7 @@ namespace BrateTo
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public DONT_DISASSEMBLE_ME6e587279f0af42c49cf0a3d62641c617MELVODOR()
+        public ChildMessage()
         {
             InitializeComponent();
         }
@@ -37,7 +37,7 @@ namespace BrateTo
         /// コンストラクタ(メッセージ指定)
         /// </summary>
         /// <param name="content"></param>
-        public DONT_DISASSEMBLE_ME6e587279f0af42c49cf0a3d62641c617MELVODOR(string content)
+        public ChildMessage(string content)
             : this()
         {
             this.txtMessage.Text = content;
@@ -79,7 +79,7 @@ namespace BrateTo
         /// <param name="e"></param>
         private void ChildMessage_Load(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(EventStatus.DONT_DISASSEMBLE_ME50d23a16eeaf4717804ec30ea0f0ff4aMELVODOR);
+            DoCommand(EventStatus.Initialize);
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace BrateTo
         /// <param name="e"></param>
         private void ctxCmdClear_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(EventStatus.DONT_DISASSEMBLE_ME384eccb6f2c6434d8f8c145772469c57MELVODOR);
+            DoCommand(EventStatus.Execute);
         }
 
         #endregion
@@ -158,7 +158,7 @@ namespace BrateTo
             this.ClientSize = new Size(678, 208);
             this.Controls.Add(this.txtMessage);
             this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
-            this.Name = "DONT_DISASSEMBLE_ME6e587279f0af42c49cf0a3d62641c617MELVODOR";
+            this.Name = "ChildMessage";
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "警告ウィンドウ";
             this.TopMost = true;

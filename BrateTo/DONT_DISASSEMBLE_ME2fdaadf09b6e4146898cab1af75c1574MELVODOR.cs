@@ -28,14 +28,14 @@ namespace BrateTo
         #endregion
 
         #region インスタンス化メソッド
-        public static IOutPut GetIOutPut(DONT_DISASSEMBLE_MEe46922c152d048b4a462d082af33f4faMELVODOR IOutPutType)
+        public static IOutPut GetIOutPut(OutPutType IOutPutType)
         {
             switch (IOutPutType)
             {
-                case DONT_DISASSEMBLE_MEe46922c152d048b4a462d082af33f4faMELVODOR.TableDetail:
+                case OutPutType.TableDetail:
                     return new DONT_DISASSEMBLE_ME2371f40bbd064642aa270ba6f1315276MELVODOR();
                 default:                
-                    throw new Exception(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME72f1405b33d047e18615a6b9a593b335MELVODOR);              
+                    throw new Exception(CommonUtility.DONT_DISASSEMBLE_ME72f1405b33d047e18615a6b9a593b335MELVODOR);              
             }
         }
         #endregion  

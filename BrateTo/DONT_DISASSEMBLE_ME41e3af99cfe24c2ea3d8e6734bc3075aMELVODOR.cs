@@ -3,13 +3,13 @@ using System.Windows.Forms;
 namespace BrateTo
 {
     //*********************************************************
-    //* クラス名(英名)      ：DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODOR
+    //* クラス名(英名)      ：IProcess
     //* クラス日本語名称    ：ESGFラムダ処理インタフェース
     //*********************************************************
     /// <summary>
     /// ESGFラムダ処理インタフェース
     /// </summary>
-    public interface DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODOR
+    public interface IProcess
     {
         /// <summary>
         /// ラムダ実行

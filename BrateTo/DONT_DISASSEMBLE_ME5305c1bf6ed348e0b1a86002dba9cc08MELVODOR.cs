@@ -18,10 +18,10 @@ namespace BrateTo
         /// Returns the base class statement unchanged; the StringBuilder only copies it, so any
         /// Access-specific SQL would be appended after the base text.
         /// </summary>
-        public override string DONT_DISASSEMBLE_MEff7c83e362d94afe8eccb066018add7aMELVODORSql(int pintDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR)
+        public override string OutputTableSql(int pintTableID)
         {
             StringBuilder l_strSQL = new StringBuilder();
-            l_strSQL.Append(base.DONT_DISASSEMBLE_MEff7c83e362d94afe8eccb066018add7aMELVODORSql(pintDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR));
+            l_strSQL.Append(base.OutputTableSql(pintTableID));
 
             return l_strSQL.ToString();
         }
@@ -29,13 +29,13 @@ namespace BrateTo
 
 
         #region 表的信息
-        public override List<string> DONT_DISASSEMBLE_ME9420b8e6c7c3429bacb4c3f10250fc4aMELVODOR()
+        public override List<string> GetTableNames()
         {
             List<string> l_objResult = new List<string>();
 
             // The connection string comes from a shared static member, so this lists the tables of
             // whichever database that member currently points to.
-            OdbcConnection l_objConnection = new OdbcConnection(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME5eacbe4d64fd407c93718a38895407afMELVODOR);
+            OdbcConnection l_objConnection = new OdbcConnection(CommonUtility.DONT_DISASSEMBLE_ME5eacbe4d64fd407c93718a38895407afMELVODOR);
             l_objConnection.Open();
 
 
@@ -64,42 +64,42 @@ namespace BrateTo
         /// Reads the column data for the named table, fills a new model row through the editor
         /// matching the drawing's mode, and only then adds the row to the model.
         /// </summary>
-        public override void DONT_DISASSEMBLE_MEb86ce5827985404db4ddc3bd9e424aa5MELVODOR(string pDONT_DISASSEMBLE_MEe36eca837cc8495d9e67307a2eecbff3MELVODOR)
+        public override void GetColumnInfo(string pTableName)
         {
-            DataTable l_objResult = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_MEbda0e1c5396f4a61bd3bfa995414e214MELVODOR(pDONT_DISASSEMBLE_MEe36eca837cc8495d9e67307a2eecbff3MELVODOR);
+            DataTable l_objResult = CommonUtility.DONT_DISASSEMBLE_MEbda0e1c5396f4a61bd3bfa995414e214MELVODOR(pTableName);
 
-            DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow l_objModelRow = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
-            l_objModelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR();
+            DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow l_objModelRow = CommonUtility.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
+            l_objModelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = CommonUtility.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR();
             // The row's index name is "SYS_IDX_" followed by a second value from the same
             // generator with its hyphens removed. For example, a generated "a1-b2" gives
             // "SYS_IDX_a1b2".
-            l_objModelRow.DONT_DISASSEMBLE_MEc2713ed3ceaf4522a56f570177c3213bMELVODOR = "SYS_IDX_" + DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR().Replace("-", "");
+            l_objModelRow.DONT_DISASSEMBLE_MEc2713ed3ceaf4522a56f570177c3213bMELVODOR = "SYS_IDX_" + CommonUtility.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR().Replace("-", "");
             l_objModelRow.DONT_DISASSEMBLE_MEdd313708674e4808b196ffd6f07a1761MELVODOR = false;
 
-            DONT_DISASSEMBLE_ME1a2bbd223866489586c5d362b084611cMELVODOR.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow l_objDrawRow = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            DONT_DISASSEMBLE_ME1a2bbd223866489586c5d362b084611cMELVODOR.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow l_objDrawRow = CommonUtility.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             // The mode of the current drawing row picks the editor that fills the model row. Only
             // values 0 to 3 are handled; 4 and any other value end in an exception.
             switch ((DONT_DISASSEMBLE_ME757b8957f0af4a01863d94a916e8edc9MELVODOR)l_objDrawRow.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR)
             {
                 case DONT_DISASSEMBLE_ME757b8957f0af4a01863d94a916e8edc9MELVODOR.DONT_DISASSEMBLE_MEf8b39dfc023a47a1a77dfa1096b93558MELVODOR:
-                    new DONT_DISASSEMBLE_ME08ba50a7c65745069573ef6ac7b3a9c2MELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pDONT_DISASSEMBLE_MEe36eca837cc8495d9e67307a2eecbff3MELVODOR);
+                    new DONT_DISASSEMBLE_ME08ba50a7c65745069573ef6ac7b3a9c2MELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pTableName);
                     break;
                 case DONT_DISASSEMBLE_ME757b8957f0af4a01863d94a916e8edc9MELVODOR.DONT_DISASSEMBLE_ME95fc87f8b6794a1c96f7f8d8a057b3deMELVODOR:
-                    new DONT_DISASSEMBLE_ME7308e810ea5a41a6b32fe1a4746860b4MELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pDONT_DISASSEMBLE_MEe36eca837cc8495d9e67307a2eecbff3MELVODOR);
+                    new DONT_DISASSEMBLE_ME7308e810ea5a41a6b32fe1a4746860b4MELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pTableName);
                     break;
                 case DONT_DISASSEMBLE_ME757b8957f0af4a01863d94a916e8edc9MELVODOR.DONT_DISASSEMBLE_ME4b1b915b1b024ffe925e632e9a8c377fMELVODOR:
-                    new DONT_DISASSEMBLE_ME131b3659d0df4bfb89dcfe3c81b8d96fMELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pDONT_DISASSEMBLE_MEe36eca837cc8495d9e67307a2eecbff3MELVODOR);
+                    new DONT_DISASSEMBLE_ME131b3659d0df4bfb89dcfe3c81b8d96fMELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pTableName);
                     break;
                 case DONT_DISASSEMBLE_ME757b8957f0af4a01863d94a916e8edc9MELVODOR.DONT_DISASSEMBLE_MEd91b1c7e04d74c9ea804864eebc11b48MELVODOR:
-                    new DONT_DISASSEMBLE_MEac4f33d5bd414cba9d0786d21a57babeMELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pDONT_DISASSEMBLE_MEe36eca837cc8495d9e67307a2eecbff3MELVODOR);
+                    new DONT_DISASSEMBLE_MEac4f33d5bd414cba9d0786d21a57babeMELVODOR(true).SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow, l_objResult, pTableName);
                     break;
                 default:
-                    throw (new Exception(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME72f1405b33d047e18615a6b9a593b335MELVODOR));
+                    throw (new Exception(CommonUtility.DONT_DISASSEMBLE_ME72f1405b33d047e18615a6b9a593b335MELVODOR));
             }
 
             // The row is added only after an editor has filled it, so an unknown mode never leaves
             // a half-filled row in the model.
-            DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow);
+            CommonUtility.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(l_objModelRow);
         }
         #endregion      
     }

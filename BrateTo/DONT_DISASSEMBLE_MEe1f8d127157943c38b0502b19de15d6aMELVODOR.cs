@@ -10,7 +10,7 @@ namespace BrateTo
     /// Access层(下位)基类  
     /// ( ESP_V3_0_ES_RalreTroLayerClass4 Ver1.2 )
     /// </summary>
-    public abstract class DONT_DISASSEMBLE_MEe1f8d127157943c38b0502b19de15d6aMELVODOR : DONT_DISASSEMBLE_ME933bbf2a55ee4aacb3ecd553c56f8c20MELVODOR
+    public abstract class DONT_DISASSEMBLE_MEe1f8d127157943c38b0502b19de15d6aMELVODOR : IDatabaseLoader
     {
         protected bool DONT_DISASSEMBLE_ME7edee2a210e448deacb791d4582576bdMELVODOR = false;
 
@@ -30,23 +30,23 @@ namespace BrateTo
         /// </summary>
         /// <param name="pintTableId">テーブルID</param>
         /// <returns>作成SQL文</returns>
-        public virtual string DONT_DISASSEMBLE_MEff7c83e362d94afe8eccb066018add7aMELVODORSql(int pintTableId)
+        public virtual string OutputTableSql(int pintTableId)
         {
             //SQL生成
             StringBuilder vstrSql = new StringBuilder();
 
             //対象テーブルの情報取得
-            DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drTableRow = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintTableId);
+            DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drTableRow = CommonUtility.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintTableId);
             //対象テーブルがない場合はエラー
             if (drTableRow == null)
             {
                 // This is thrown when the id has no table row in the model, before any SQL text
                 // has been built.
-                throw new Exception(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_MEa030bf6b92c74e2aa70b046f67dd2962MELVODOR);
+                throw new Exception(CommonUtility.DONT_DISASSEMBLE_MEa030bf6b92c74e2aa70b046f67dd2962MELVODOR);
             }
 
             //指定テーブルのテーブル作成SQL文を作成--------------------
-            DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR pobjCreateSqlUtil = new DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR();
+            CommonUtility pobjCreateSqlUtil = new CommonUtility();
 
             vstrSql.Append(pobjCreateSqlUtil.DONT_DISASSEMBLE_MEc129af5818574db1a6010b399187906bMELVODOR(drTableRow.TableName, drTableRow.SchemaName));
             vstrSql.Append(pobjCreateSqlUtil.DONT_DISASSEMBLE_ME85e6f6e03cd849af955d9b390ba95b7eMELVODOR());
@@ -60,7 +60,7 @@ namespace BrateTo
             // Key columns are picked by a DataTable.Select filter on the table id and IsKey.
             // Select returns matching rows in no set order, so the primary key column order
             // follows the row order held in the model.
-            drColumnRows = (DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + drTableRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR + " AND IsKey=True");
+            drColumnRows = (DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])CommonUtility.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + drTableRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR + " AND IsKey=True");
             for (int i = 0; i < drColumnRows.Length; i++)
             {
                 // The first name is taken without a separator, so the list reads "A, B, C" with no
@@ -81,7 +81,7 @@ namespace BrateTo
             pintPrimaryCount = drColumnRows.Length;
 
             //テーブルのカラム情報を取得
-            drColumnRows = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRows(drTableRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+            drColumnRows = CommonUtility.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRows(drTableRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
 
             //カラム名最大文字列長取得 2007/09/25 Add
             int intColumnIndex = 0;
@@ -129,7 +129,7 @@ namespace BrateTo
             string pstrIndexColumnName = "";
 
             //インデックス情報を取得
-            drColumnRows = (DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + drTableRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR + " AND IsIndex=True");
+            drColumnRows = (DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])CommonUtility.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + drTableRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR + " AND IsIndex=True");
             for (int i = 0; i < drColumnRows.Length; i++)
             {
                 if (i == 0)
@@ -145,7 +145,7 @@ namespace BrateTo
             // The index part is appended only when at least one column has IsIndex set. The
             // primary key column list is passed along with the index columns and the stored index
             // name.
-            if (!DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_MEbc393e991de144918b82389292df4a38MELVODOR(pstrIndexColumnName))
+            if (!CommonUtility.IsEmpty(pstrIndexColumnName))
             {
                 pstrIndexColumnName = pobjCreateSqlUtil.DONT_DISASSEMBLE_ME6f8cf5753cd040639f8d68016e781f1dMELVODOR(drTableRow.TableName, pstrIndexColumnName, pstrPrimaryColumnName, drTableRow.DONT_DISASSEMBLE_MEc2713ed3ceaf4522a56f570177c3213bMELVODOR);
                 vstrSql.Append(pobjCreateSqlUtil.DONT_DISASSEMBLE_ME1d61856e1d3d419dadb3b7305ca81689MELVODOR());
@@ -186,32 +186,32 @@ namespace BrateTo
         /// 指定テーブル再作成
         /// </summary>
         /// <param name="pstrTableName"></param>
-        public virtual void DONT_DISASSEMBLE_MEb86ce5827985404db4ddc3bd9e424aa5MELVODOR(string pstrTableName)
+        public virtual void GetColumnInfo(string pstrTableName)
         {
             //今の状態を保存する
-            DataTable dtTable = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_MEbda0e1c5396f4a61bd3bfa995414e214MELVODOR(pstrTableName);
+            DataTable dtTable = CommonUtility.DONT_DISASSEMBLE_MEbda0e1c5396f4a61bd3bfa995414e214MELVODOR(pstrTableName);
 
             //初期化用のレコードを作る
-            DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drNewRecord = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
-            drNewRecord.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR();
+            DONT_DISASSEMBLE_ME3bbb54af24e548b6a15c964c1400739eMELVODOR.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drNewRecord = CommonUtility.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
+            drNewRecord.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = CommonUtility.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR();
             // The index name comes from a second call, not from the value just stored above, with
             // dashes removed and "SYS_IDX_" in front. The two values can therefore differ.
-            drNewRecord.DONT_DISASSEMBLE_MEc2713ed3ceaf4522a56f570177c3213bMELVODOR = "SYS_IDX_" + DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR().Replace("-", "");
+            drNewRecord.DONT_DISASSEMBLE_MEc2713ed3ceaf4522a56f570177c3213bMELVODOR = "SYS_IDX_" + CommonUtility.DONT_DISASSEMBLE_ME82158b9b98824b5ea04cf2a325c506d5MELVODOR().Replace("-", "");
             // The new row is prepared in full here, and SetForm below fills the rest, before
             // AddRow puts it into the table. Adding it earlier would put a half-filled row into
             // the model.
             drNewRecord.DONT_DISASSEMBLE_MEdd313708674e4808b196ffd6f07a1761MELVODOR = false;
 
-            if (DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME30523f883eea440a92ce36141fb193b2MELVODOR.StartsWith(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_MEa3b3e8fd81a541c1bbae8aa51317836fMELVODOR("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYot24gxJ7ex3aQpSGEFePOE/lW0JJrxUY=")))
+            if (CommonUtility.DONT_DISASSEMBLE_ME30523f883eea440a92ce36141fb193b2MELVODOR.StartsWith(CommonUtility.Decrypt("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYot24gxJ7ex3aQpSGEFePOE/lW0JJrxUY=")))
             {
-                DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME18de1d40bb2549f9ae05072416cd0822MELVODOR();
+                CommonUtility.DONT_DISASSEMBLE_ME18de1d40bb2549f9ae05072416cd0822MELVODOR();
             }
 
             //受け取ったテーブルを空の初期状態のレコードにセットする
             this.SetFormToDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(drNewRecord, dtTable, pstrTableName);
 
             // The row is added only after every field has been set.
-            DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(drNewRecord);
+            CommonUtility.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(drNewRecord);
         }       
     }
 }

@@ -5,7 +5,7 @@ namespace BrateTo
     /// </summary>
     public static class EventStatus
     {
-        public const int DONT_DISASSEMBLE_ME50d23a16eeaf4717804ec30ea0f0ff4aMELVODOR = 0;
-        public const int DONT_DISASSEMBLE_ME384eccb6f2c6434d8f8c145772469c57MELVODOR = 1;
+        public const int Initialize = 0;
+        public const int Execute = 1;
     }
 }

@@ -7,11 +7,11 @@ using System.Windows.Forms;
 namespace BrateTo
 {
     //*********************************************************
-    //* クラス名(英名)      ：DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR
+    //* クラス名(英名)      ：NameInputForm
     //* クラス日本語名称    ：名称入力クラス
     //* 機能説明            ：リスト出力時、リスト出力名称を入力する。
     //*********************************************************
-    public class DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
+    public class NameInputForm : BaseForm
     {
         #region インスタンス変数
         private List<string> mNameList = new List<string>();
@@ -30,7 +30,7 @@ namespace BrateTo
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR()
+        public NameInputForm()
         {
             InitializeComponent();
         }
@@ -40,7 +40,7 @@ namespace BrateTo
         /// </summary>
         /// <param name="title">タイトル名称</param>
         /// <param name="name">出力名称</param>
-        public DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR(string title, string name, List<string> pNameList)
+        public NameInputForm(string title, string name, List<string> pNameList)
             : this()
         {
             this.lblTitle.Text = title;
@@ -79,9 +79,9 @@ namespace BrateTo
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a91()
         {
             //String入力値チェック
-            if (DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_MEbc393e991de144918b82389292df4a38MELVODOR(this.txtOutName.Text))
+            if (CommonUtility.IsEmpty(this.txtOutName.Text))
             {
-                DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ShowExclamationMessageBox(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_ME5f55cae13e5f4f3a8facad000de60139MELVODOR);
+                CommonUtility.ShowExclamationMessageBox(CommonUtility.NameEmptyMessage);
                 return;
             }
 
@@ -89,12 +89,12 @@ namespace BrateTo
             if (mNameList.FindIndex(content =>
                 content.Trim().ToUpper() == this.txtOutName.Text.Trim().ToUpper()) > -1)
             {
-                DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.ShowExclamationMessageBox(DONT_DISASSEMBLE_MEd4fb8fbc39414d0c842b7397fac427d3MELVODOR.DONT_DISASSEMBLE_MEb72447d5b3814fcb8c5c6a4deb2910e6MELVODOR);
+                CommonUtility.ShowExclamationMessageBox(CommonUtility.NameDuplicateMessage);
                 return;
             }
 
-            DONT_DISASSEMBLE_ME532b1843421f43389d4de5036c6be62cMELVODOR = this.txtOutName.Text;
-            DONT_DISASSEMBLE_ME3ef749d047df48fe8bbc40a9e6e1e9e7MELVODOR = true;
+            ReturnValue = this.txtOutName.Text;
+            IsOk = true;
             Close();
         }
         #endregion
@@ -105,9 +105,9 @@ namespace BrateTo
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR_Load(object sender, EventArgs e)
+        private void NameInputForm_Load(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(EventStatus.DONT_DISASSEMBLE_ME50d23a16eeaf4717804ec30ea0f0ff4aMELVODOR);
+            DoCommand(EventStatus.Initialize);
         }
 
         /// <summary>
@@ -117,15 +117,15 @@ namespace BrateTo
         /// <param name="e"></param>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(EventStatus.DONT_DISASSEMBLE_ME384eccb6f2c6434d8f8c145772469c57MELVODOR);
+            DoCommand(EventStatus.Execute);
         }
 
-        private void DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR_KeyDown(object sender, KeyEventArgs e)
+        private void NameInputForm_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
                 case Keys.Return:
-                    DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(EventStatus.DONT_DISASSEMBLE_ME384eccb6f2c6434d8f8c145772469c57MELVODOR);
+                    DoCommand(EventStatus.Execute);
                     break;
                 case Keys.Escape:
                     Close();
@@ -185,10 +185,10 @@ namespace BrateTo
             this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR";
+            this.Name = "NameInputForm";
             this.Text = "名称入力画面";
-            this.Load += new EventHandler(this.DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR_Load);
-            this.KeyDown += new KeyEventHandler(this.DONT_DISASSEMBLE_ME4ea470e4464e4be9a578b8b9e8a29235MELVODOR_KeyDown);
+            this.Load += new EventHandler(this.NameInputForm_Load);
+            this.KeyDown += new KeyEventHandler(this.NameInputForm_KeyDown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -6,13 +6,13 @@ using System.Windows.Forms;
 namespace BrateTo
 {
     //*********************************************************
-    //* クラス名(英名)      ：DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR
+    //* クラス名(英名)      ：ProgressForm
     //* クラス日本語名称    ：実行中ウィンドウクラス
     //*********************************************************
     /// <summary>
     /// 実行中ウィンドウクラス
     /// </summary>
-    public class DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
+    public class ProgressForm : BaseForm
     {
         #region インスタンス変数
         private System.ComponentModel.IContainer components = null;
@@ -27,14 +27,14 @@ namespace BrateTo
         /// <summary>
         /// ラムダ処理インタフェース
         /// </summary>
-        public DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODOR DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODORObj;
+        public IProcess ProcessObj;
         #endregion
 
         #region コンストラクタ
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR()
+        public ProgressForm()
         {
             InitializeComponent();
         }
@@ -47,7 +47,7 @@ namespace BrateTo
         /// 進捗更新
         /// </summary>
         /// <param name="val">値</param>
-        public void DONT_DISASSEMBLE_ME83016d196429439ab01576a553b18e22MELVODOR(int val)
+        public void UpdateProgress(int val)
         {
             if (val < progBarPrg.Minimum)
             {
@@ -63,7 +63,7 @@ namespace BrateTo
         /// 進捗バー上限値取得
         /// </summary>
         /// <returns></returns>
-        public int DONT_DISASSEMBLE_MEcc009e34a78b44e0b6d86f5c52049910MELVODOR()
+        public int GetMaxCount()
         {
             return progBarPrg.Maximum;
         }
@@ -81,7 +81,7 @@ namespace BrateTo
         /// <summary>
         /// 画面閉じる
         /// </summary>
-        public void DONT_DISASSEMBLE_MEdc34a9434198428ea9a716c0516559f0MELVODOR()
+        public void CloseForm()
         {
             Close();
             Application.DoEvents();
@@ -91,7 +91,7 @@ namespace BrateTo
         /// 表示非表示
         /// </summary>
         /// <param name="pblnVisible"></param>
-        public void DONT_DISASSEMBLE_MEe3085c58b6924e71911098b2489a222cMELVODOR(bool pblnVisible)
+        public void SetVisible(bool pblnVisible)
         {
             this.Visible = pblnVisible;
         }
@@ -128,9 +128,9 @@ namespace BrateTo
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR_Load(object sender, EventArgs e)
+        private void ProgressForm_Load(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(EventStatus.DONT_DISASSEMBLE_ME50d23a16eeaf4717804ec30ea0f0ff4aMELVODOR);
+            DoCommand(EventStatus.Initialize);
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace BrateTo
         /// <param name="e"></param>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(EventStatus.DONT_DISASSEMBLE_ME384eccb6f2c6434d8f8c145772469c57MELVODOR);
+            DoCommand(EventStatus.Execute);
         }
 
         /// <summary>
@@ -161,14 +161,14 @@ namespace BrateTo
             timRun.Enabled = false;
             try
             {
-                if (DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODORObj != null)
+                if (ProcessObj != null)
                 {
-                    DONT_DISASSEMBLE_ME41e3af99cfe24c2ea3d8e6734bc3075aMELVODORObj.Execute();
+                    ProcessObj.Execute();
                 }
             }
             catch
             {
-                DONT_DISASSEMBLE_MEdc34a9434198428ea9a716c0516559f0MELVODOR();
+                CloseForm();
                 throw;
             }
         }
@@ -234,10 +234,10 @@ namespace BrateTo
             this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR";
+            this.Name = "ProgressForm";
             this.Text = "実行中…";
             this.TopMost = true;
-            this.Load += new EventHandler(this.DONT_DISASSEMBLE_MEe9e38406ecae426397b3aaaa75952fbcMELVODOR_Load);
+            this.Load += new EventHandler(this.ProgressForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,5 +1,5 @@
 namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
-    partial class DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR {
+    partial class MainForm {
         /// <summary>
         /// 必要なデザイナ変数です。
         /// </summary>
@@ -23,7 +23,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
         /// コード エディタで変更しないでください。
         /// </summary>
         private void InitializeComponent() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             WeifenLuo.WinFormsUI.Docking.DockPanelSkin dockPanelSkin2 = new WeifenLuo.WinFormsUI.Docking.DockPanelSkin();
             WeifenLuo.WinFormsUI.Docking.AutoHideStripSkin autoHideStripSkin2 = new WeifenLuo.WinFormsUI.Docking.AutoHideStripSkin();
             WeifenLuo.WinFormsUI.Docking.DockPanelGradient dockPanelGradient4 = new WeifenLuo.WinFormsUI.Docking.DockPanelGradient();
@@ -134,9 +134,9 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
             // tbSaveAll
             // 
             this.tbSaveAll.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbSaveAll.Image = ((System.Drawing.Image)(resources.GetObject("tbDONT_DISASSEMBLE_ME19b2f7fbeece4fc5accd99e00ce91ae9MELVODOR.Image")));
+            this.tbSaveAll.Image = ((System.Drawing.Image)(resources.GetObject("tbSaveAll.Image")));
             this.tbSaveAll.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tbSaveAll.Name = "tbDONT_DISASSEMBLE_ME19b2f7fbeece4fc5accd99e00ce91ae9MELVODOR";
+            this.tbSaveAll.Name = "tbSaveAll";
             this.tbSaveAll.Size = new System.Drawing.Size(23, 25);
             this.tbSaveAll.Text = "全保存";
             this.tbSaveAll.Click += new System.EventHandler(this.tbSaveAll_Click);
@@ -164,9 +164,9 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
             // tbHomePage
             // 
             this.tbHomePage.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbHomePage.Image = ((System.Drawing.Image)(resources.GetObject("tbDONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR.Image")));
+            this.tbHomePage.Image = ((System.Drawing.Image)(resources.GetObject("tbHomePage.Image")));
             this.tbHomePage.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tbHomePage.Name = "tbDONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR";
+            this.tbHomePage.Name = "tbHomePage";
             this.tbHomePage.Size = new System.Drawing.Size(23, 25);
             this.tbHomePage.Text = "ホームページ";
             this.tbHomePage.Click += new System.EventHandler(this.tbHomePage_Click);
@@ -220,7 +220,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
             // lblMsg
             // 
             this.lblMsg.BackColor = System.Drawing.Color.Transparent;
-            this.lblMsg.Name = "DONT_DISASSEMBLE_MEb5930fc639b7498abeaca14c507edddcMELVODOR";
+            this.lblMsg.Name = "lblMsg";
             this.lblMsg.Size = new System.Drawing.Size(28, 17);
             this.lblMsg.Text = "Helo";
             // 
@@ -230,7 +230,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
             this.dockPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dockPanel.DockBackColor = System.Drawing.Color.Gray;
             this.dockPanel.Location = new System.Drawing.Point(0, 28);
-            this.dockPanel.Name = "DONT_DISASSEMBLE_ME7b13a8d46e6447238b99cf693e41c75eMELVODOR";
+            this.dockPanel.Name = "dockPanel";
             this.dockPanel.Size = new System.Drawing.Size(630, 418);
             dockPanelGradient4.EndColor = System.Drawing.SystemColors.ControlLight;
             dockPanelGradient4.StartColor = System.Drawing.SystemColors.ControlLight;
@@ -342,7 +342,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
             this.tbGetSql.Text = "Sql抽出";
             this.tbGetSql.Click += new System.EventHandler(this.tbGetSql_Click);
             // 
-            // DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR
+            // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -355,7 +355,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.mnuMain;
-            this.Name = "DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR";
+            this.Name = "MainForm";
             this.ShowInTaskbar = true;
             this.Text = "Sql整形";
             this.Load += new System.EventHandler(this.frmMain_Load);

@@ -6,7 +6,7 @@ using SqlLite;
 
 namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
 {
-    public partial class DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR : DONT_DISASSEMBLE_MEd0fdc1e107d04b30b5b550a96a926b1dMELVODOR
+    public partial class MainForm : BaseForm
     {
         /// <summary>
         /// 新規作成コンテンツ数
@@ -21,7 +21,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// <summary>
         /// メイン画面を生成します。
         /// </summary>
-        public DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR()
+        public MainForm()
         {
             InitializeComponent();
         }
@@ -29,20 +29,20 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// <summary>
         /// 初期状態に戻す
         /// </summary>
-        public override void DONT_DISASSEMBLE_ME1cccfe19b3f44f598dae138271cd6e84MELVODOR()
+        public override void ResetForm()
         {
             // The base reset runs first, then the status message is cleared.
-            base.DONT_DISASSEMBLE_ME1cccfe19b3f44f598dae138271cd6e84MELVODOR();
+            base.ResetForm();
             lblMsg.Text = "";
         }
 
         /// <summary>
         /// メッセージを設定します。
         /// </summary>
-        /// <param name="pDONT_DISASSEMBLE_ME4a1d218a6cd3490abdbd06ff2e5da897MELVODOR">メッセージ</param>
-        public void SetMsg(string pDONT_DISASSEMBLE_ME4a1d218a6cd3490abdbd06ff2e5da897MELVODOR)
+        /// <param name="pMsg">メッセージ</param>
+        public void SetMsg(string pMsg)
         {
-            lblMsg.Text = pDONT_DISASSEMBLE_ME4a1d218a6cd3490abdbd06ff2e5da897MELVODOR;
+            lblMsg.Text = pMsg;
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void frmMain_Load(object sender, EventArgs e)
         {
             // The load event starts the startup sequence with action 0.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(0);
+            DoCommand(0);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // The toolbar button and the F2 menu item share action 1, so both follow the same
             // path.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(1);
+            DoCommand(1);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void mnuSqlFormat_Click(object sender, EventArgs e)
         {
             // The menu strip is hidden, but its shortcut keys still fire this handler.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(1);
+            DoCommand(1);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbNewWindow_Click(object sender, EventArgs e)
         {
             // Both the toolbar button and Ctrl+N create a window through action 2.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(2);
+            DoCommand(2);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void mnuNew_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(2);
+            DoCommand(2);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbQuit_Click(object sender, EventArgs e)
         {
             // Action 7 saves every document and then quits.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(7);
+            DoCommand(7);
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbQuitNoSave_Click(object sender, EventArgs e)
         {
             // Action 3 quits without saving anything.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(3);
+            DoCommand(3);
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbOpen_Click(object sender, EventArgs e)
         {
             // Both the toolbar button and Ctrl+O open files through action 4.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(4);
+            DoCommand(4);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void mnuOpen_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(4);
+            DoCommand(4);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // Both the toolbar button and Ctrl+S save through action 5, which acts on the active
             // document only.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(5);
+            DoCommand(5);
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void mnuSave_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(5);
+            DoCommand(5);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         private void tbSaveAll_Click(object sender, EventArgs e)
         {
             // Action 6 saves every open document, not only the active one.
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(6);
+            DoCommand(6);
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void tbHomePage_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(9);
+            DoCommand(9);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void tbMail_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(10);
+            DoCommand(10);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// </summary>
         private void tbGetSql_Click(object sender, EventArgs e)
         {
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(11);
+            DoCommand(11);
         }
 
         /// <summary>
@@ -190,10 +190,10 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
 
             // Startup opens one empty document window through action 2, so the editor never starts
             // with no tabs.
-            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(2);
+            CallCommand(2);
 
             // The value is appended to the designer title "Sql整形", separated by a space.
-            Text = Text + " " + UpdateChecker.DONT_DISASSEMBLE_ME59b4191974564b708948e3eb96cf8340MELVODOR();
+            Text = Text + " " + UpdateChecker.GetVersion();
 
             SetMsg("SqlLiteへ、ようこそ");
 
@@ -254,7 +254,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a93()
         {
             // This path performs no save of its own.
-            Common.DONT_DISASSEMBLE_ME392634bb3f214b15b522b2f86eebbd01MELVODOR();
+            Common.Quit();
         }
 
         /// <summary>
@@ -265,8 +265,8 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
             // The previous selection is replaced entirely. Action 8 then loads every name in the
             // new list.
             openFiles = Common.
-                DONT_DISASSEMBLE_MEc5d02f306b1f4e10aba806b6aad561e3MELVODORs(Common.FileFilter);
-            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(8);
+                ShowOpenDialogs(Common.FileFilter);
+            CallCommand(8);
             SetMsg("ファイルを開きました。");
         }
 
@@ -284,7 +284,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                 // leaves the previous message in place.
                 if (sqlDoc.SaveFile())
                 {
-                    SetMsg(Common.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
+                    SetMsg(Common.SavedMessage);
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
             // With no windows open, the status message is left unchanged.
             if (dockPanel.Contents.Count > 0)
             {
-                SetMsg(Common.DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR);
+                SetMsg(Common.SavedMessage);
             }
         }
 
@@ -316,8 +316,8 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // Save-all runs before quit, so every open document is written before the no-save exit
             // path runs.
-            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(6);
-            DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(3);
+            CallCommand(6);
+            CallCommand(3);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                     {
                         // This relies on action 2 leaving the newly created window as the active
                         // content. The next line dereferences that content without a null check.
-                        DONT_DISASSEMBLE_MEad76e734886f4830a3e3c7cab1ce5d60MELVODOR(2);
+                        CallCommand(2);
                         sqlDoc = dockPanel.ActiveContent as FileForm;
                         sqlDoc.OpenFile(files.Trim());
                     }
@@ -361,12 +361,12 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// <summary>
         /// 指定ファイルを読み込みます。
         /// </summary>
-        public void DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(List<string> pDONT_DISASSEMBLE_ME4742dbe86fff430b8f9c220ab3b3c161MELVODOR)
+        public void OpenFiles(List<string> pFiles)
         {
             // External callers use the same load path as the open dialog. The given list replaces
             // openFiles, and its reference is stored as it stands.
-            openFiles = pDONT_DISASSEMBLE_ME4742dbe86fff430b8f9c220ab3b3c161MELVODOR;
-            DONT_DISASSEMBLE_MEa706be9122594873b1f7e66ec815924dMELVODOR(8);
+            openFiles = pFiles;
+            DoCommand(8);
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         public void ERENDIA9fb120489d164d36a3e6ce982b3e48a99()
         {
             // Process.Start hands the value to the shell, which opens it with the default handler.
-            System.Diagnostics.Process.Start(Common.DONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR);
+            System.Diagnostics.Process.Start(Common.HomePage);
         }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         {
             // The mail address is joined with a subject and body query. The body lines use %0D%0A
             // for line breaks inside the message.
-            System.Diagnostics.Process.Start(Common.Decrypt("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + Common.DONT_DISASSEMBLE_MEd623ffede20e4a60884becf206293dcfMELVODOR
+            System.Diagnostics.Process.Start(Common.Decrypt("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + Common.Mail
                 + "?subject=SqlLite_【作者連絡】&body=【氏名】%0D%0A%0D%0A%0D%0A【連絡内容】%0D%0A%0D%0A");
         }
 

@@ -23,7 +23,7 @@ namespace SqlLite
 		/// <summary>
 		/// Status text after a save.
 		/// </summary>
-		public const string DONT_DISASSEMBLE_ME4461af112d49413cbb9d8fe21d26b4c3MELVODOR = "保存しました。";
+		public const string SavedMessage = "保存しました。";
 
 		/// <summary>
 		/// Question of the update check; {0} is the program name.
@@ -33,12 +33,12 @@ namespace SqlLite
 		/// <summary>
 		/// Home page address (app.config: HomePage).
 		/// </summary>
-		public static string DONT_DISASSEMBLE_MEea270cc0d2f6452d9ce59a683e58b5eaMELVODOR = ConfigurationManager.AppSettings["HomePage"];
+		public static string HomePage = ConfigurationManager.AppSettings["HomePage"];
 
 		/// <summary>
 		/// The author's mail address (app.config: Mail).
 		/// </summary>
-		public static string DONT_DISASSEMBLE_MEd623ffede20e4a60884becf206293dcfMELVODOR = ConfigurationManager.AppSettings["Mail"];
+		public static string Mail = ConfigurationManager.AppSettings["Mail"];
 
 		/// <summary>
 		/// Address of the version information; {0} is the program's update name (app.config: UpdateAddress).
@@ -108,7 +108,7 @@ namespace SqlLite
 		/// <summary>
 		/// Asks for files to open, several at once; an empty list when cancelled.
 		/// </summary>
-		public static List<string> DONT_DISASSEMBLE_MEc5d02f306b1f4e10aba806b6aad561e3MELVODORs(string pFilter)
+		public static List<string> ShowOpenDialogs(string pFilter)
 		{
 			using (OpenFileDialog dialog = new OpenFileDialog())
 			{
@@ -121,7 +121,7 @@ namespace SqlLite
 		/// <summary>
 		/// Ends the program.
 		/// </summary>
-		public static void DONT_DISASSEMBLE_ME392634bb3f214b15b522b2f86eebbd01MELVODOR()
+		public static void Quit()
 		{
 			Application.Exit();
 		}

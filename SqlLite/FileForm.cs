@@ -22,7 +22,7 @@ namespace SqlLite
 
 		private ICSharpCode.TextEditor.TextEditorControl textEditorControl1;
 
-		private DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR mMainForm;
+		private MainForm mMainForm;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -72,7 +72,7 @@ namespace SqlLite
 
 		private string mFilePath = "";
 
-		public FileForm(DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR pMainForm)
+		public FileForm(MainForm pMainForm)
 		{
 			InitializeComponent();
 			this.mMainForm = pMainForm;
@@ -267,7 +267,7 @@ namespace SqlLite
 				{
 					// Dropped files go to the main form rather than into this editor.
 					List<string> prmFiles = new List<string>((string[])data);
-					mMainForm.DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(prmFiles);
+					mMainForm.OpenFiles(prmFiles);
 				}
 			}
 		}

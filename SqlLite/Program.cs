@@ -15,10 +15,10 @@ namespace SqlLite
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-			DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR mainForm = new DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR();
+			MainForm mainForm = new MainForm();
 			if (args.Length > 0)
 			{
-				mainForm.Shown += delegate { mainForm.DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(new List<string>(args)); };
+				mainForm.Shown += delegate { mainForm.OpenFiles(new List<string>(args)); };
 			}
 			Application.Run(mainForm);
 		}

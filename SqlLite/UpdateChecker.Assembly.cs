@@ -7,7 +7,7 @@ namespace SqlLite
 		/// <summary>
 		/// The running program's version, shown in the title.
 		/// </summary>
-		public static string DONT_DISASSEMBLE_ME59b4191974564b708948e3eb96cf8340MELVODOR()
+		public static string GetVersion()
 		{
 			return Assembly.GetExecutingAssembly().GetName().Version.ToString();
 		}

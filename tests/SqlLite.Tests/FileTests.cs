@@ -32,7 +32,7 @@ namespace SqlLite.Tests
         {
             using (MainWindow main = new MainWindow())
             {
-                main.Form.DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(new List<string>
+                main.Form.OpenFiles(new List<string>
                 {
                     MakeFile("a.sql", "select 1"), MakeFile("b.txt", "text"), " " + MakeFile("c.SQL", "select 3") + " "
                 });
@@ -49,7 +49,7 @@ namespace SqlLite.Tests
             string path = MakeFile("a.sql", "select 1");
             using (MainWindow main = new MainWindow())
             {
-                main.Form.DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(new List<string> { path });
+                main.Form.OpenFiles(new List<string> { path });
                 main.ActiveTab.SetText("select 2");
                 main.Click("保存");
 
@@ -104,7 +104,7 @@ namespace SqlLite.Tests
             string second = MakeFile("b.sql", "select 2");
             using (MainWindow main = new MainWindow())
             {
-                main.Form.DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(new List<string> { first, second });
+                main.Form.OpenFiles(new List<string> { first, second });
                 foreach (FileForm tab in main.Panel.Contents)
                 {
                     tab.SetText(tab.GetText() + " -- saved");
@@ -123,7 +123,7 @@ namespace SqlLite.Tests
             string path = MakeFile("a.sql", "select 1");
             using (MainWindow main = new MainWindow())
             {
-                main.Form.DONT_DISASSEMBLE_ME31bd2437c7884ba0b0f337f442679626MELVODOR(new List<string> { path });
+                main.Form.OpenFiles(new List<string> { path });
                 main.ActiveTab.SetText("select 2");
                 main.Click("保存せず終了");
 

@@ -14,7 +14,7 @@ namespace SqlLite.Tests
     /// </summary>
     internal sealed class MainWindow : System.IDisposable
     {
-        public readonly DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR Form = new DONT_DISASSEMBLE_ME0205c613f0f3437aab4a8b0e5786e35bMELVODOR();
+        public readonly MainForm Form = new MainForm();
 
         public MainWindow()
         {
