@@ -35,8 +35,7 @@ namespace BrateTo
         {
             try
             {
-                Type t = this.GetType();
-                MethodInfo m = t.GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + actionid.ToString(), BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);//注意此处方法调用的方式
+                MethodInfo m = GetType().GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + actionid.ToString(), BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);//注意此处方法调用的方式
                 m.Invoke(this, null);
             }
             catch (Exception e)
@@ -62,10 +61,9 @@ namespace BrateTo
             {
                 Application.DoEvents();//防止用户重复操作界面
                 IsRunning = true;
-                Type t = this.GetType();
                 // Like the method above, this looks up only public methods. Errors are reported
                 // through the exception helper instead of being thrown.
-                MethodInfo m = t.GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + pintCmdIndex.ToString(), BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
+                MethodInfo m = GetType().GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + pintCmdIndex.ToString(), BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
                 m.Invoke(this, null);
             }
             catch (Exception e)

@@ -157,7 +157,7 @@ namespace BrateTo
             // 
             this.txtOutName.BorderStyle = BorderStyle.FixedSingle;
             this.txtOutName.Dock = DockStyle.Top;
-            this.txtOutName.Font = new Font("MS UI Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.txtOutName.Font = new Font("MS UI Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, 128);
             this.txtOutName.Location = new Point(0, 20);
             this.txtOutName.Name = "txtOutName";
             this.txtOutName.Size = new Size(414, 23);

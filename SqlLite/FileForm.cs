@@ -58,13 +58,13 @@ namespace SqlLite
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+			this.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
 			this.ClientSize = new System.Drawing.Size(717, 465);
 			this.Controls.Add(this.textEditorControl1);
 			this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.Document;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "FileForm";
-			this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
 			this.Text = "FileForm";
 			this.Load += new System.EventHandler(this.FileForm_Load);
 			this.ResumeLayout(false);
@@ -207,8 +207,7 @@ namespace SqlLite
 			{
 				this.mFilePath = pFileName;
 
-				System.IO.FileInfo fi = new System.IO.FileInfo(pFileName);
-				this.Text = fi.Name;
+				this.Text = new System.IO.FileInfo(pFileName).Name;
 				textEditorControl1.LoadFile(pFileName, true, true);
 			}
 		}
@@ -225,8 +224,7 @@ namespace SqlLite
 				{
 					this.mFilePath = lPath;
 					this.textEditorControl1.SaveFile(lPath);
-					System.IO.FileInfo fi = new System.IO.FileInfo(lPath);
-					this.Text = fi.Name;
+					this.Text = new System.IO.FileInfo(lPath).Name;
 					return true;
 				}
 			}
@@ -266,8 +264,7 @@ namespace SqlLite
 				if (data is string[])
 				{
 					// Dropped files go to the main form rather than into this editor.
-					List<string> prmFiles = new List<string>((string[])data);
-					mMainForm.OpenFiles(prmFiles);
+					mMainForm.OpenFiles(new List<string>((string[])data));
 				}
 			}
 		}

@@ -19,17 +19,14 @@ namespace SqlLite
 			{
 				// Runs on a worker thread so the network check never blocks the UI; failure to
 				// start is ignored.
-				Thread b = new Thread(Check);
-				b.Start();
+				new Thread(Check).Start();
 			}
 			catch { ;}
 		}
 
 		private void Check()
 		{
-			string exeName = GetExeName();
-
-			string ret = Common.CheckUpdate("sqllite", exeName);
+			string ret = Common.CheckUpdate("sqllite", GetExeName());
 			if (ret.IsNullOrEmpty() == false)
 			{
 				// The dialog is shown from the worker thread with no owner window.
