@@ -358,7 +358,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR {
             this.Name = "MainForm";
             this.ShowInTaskbar = true;
             this.Text = "Sql整形";
-            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.pnlTop.ResumeLayout(false);
             this.pnlTop.PerformLayout();
             this.tolTop.ResumeLayout(false);

@@ -48,10 +48,10 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
         /// <summary>
         /// 起動時の設定処理
         /// </summary>
-        private void frmMain_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             // The load event starts the startup sequence with action 0.
-            DoCommand(0);
+            DoCommand(EventStatus.Initialize);
         }
 
         /// <summary>
@@ -199,8 +199,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
 
             // This instance call runs after the window and title are set up, so it sees a form
             // that is already initialised.
-            UpdateChecker Sexec = new UpdateChecker();
-            Sexec.Start();
+            new UpdateChecker().Start();
         }
 
         /// <summary>
@@ -328,11 +327,11 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
             FileForm sqlDoc = null;
 
             // An empty list loads nothing and sets no message.
-            foreach (string files in openFiles)
+            foreach (string file in openFiles)
             {
                 // Only names ending in .sql are loaded. The check ignores case and surrounding
                 // whitespace, and any other file is skipped without a message.
-                if (files.Trim().ToUpper().EndsWith(".SQL"))
+                if (file.Trim().ToUpper().EndsWith(".SQL"))
                 {
                     sqlDoc = dockPanel.ActiveContent as FileForm;
 
@@ -340,7 +339,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                     // and its flag allows reuse. Otherwise a new window is created for it.
                     if (sqlDoc != null && sqlDoc.IsEmpty)
                     {
-                        sqlDoc.OpenFile(files.Trim());
+                        sqlDoc.OpenFile(file.Trim());
                     }
                     else
                     {
@@ -348,7 +347,7 @@ namespace DONT_DISASSEMBLE_MEc924af944dc846508cf1bb9ab9f8978aMELVODOR
                         // content. The next line dereferences that content without a null check.
                         CallCommand(2);
                         sqlDoc = dockPanel.ActiveContent as FileForm;
-                        sqlDoc.OpenFile(files.Trim());
+                        sqlDoc.OpenFile(file.Trim());
                     }
 
                     // This runs once per loaded file, so after several files the status bar shows
