@@ -59,8 +59,8 @@ namespace BrateTo
             }
             try
             {
-                Application.DoEvents();//防止用户重复操作界面
                 IsRunning = true;
+                Application.DoEvents();//防止用户重复操作界面
                 // Like the method above, this looks up only public methods. Errors are reported
                 // through the exception helper instead of being thrown.
                 MethodInfo m = GetType().GetMethod("ERENDIA9fb120489d164d36a3e6ce982b3e48a9" + pintCmdIndex.ToString(), BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);

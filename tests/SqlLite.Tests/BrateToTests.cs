@@ -49,6 +49,29 @@ namespace SqlLite.Tests
             }
         }
 
+        private sealed class CountingForm : BaseForm
+        {
+            public int Runs;
+
+            public void ERENDIA9fb120489d164d36a3e6ce982b3e48a91()
+            {
+                Runs++;
+            }
+        }
+
+        [Fact]
+        public void ClickPendingWhenACommandStartsDoesNotRunIt()
+        {
+            using (CountingForm form = new CountingForm())
+            {
+                form.Show();
+                form.BeginInvoke((MethodInvoker)(() => form.DoCommand(EventStatus.Execute)));
+                form.DoCommand(EventStatus.Execute);
+
+                Assert.Equal(1, form.Runs);
+            }
+        }
+
         [Fact]
         public void WarningWindowAppendsAndClears()
         {
