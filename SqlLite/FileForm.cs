@@ -99,7 +99,7 @@ namespace SqlLite
 			Assembly assembly = Assembly.GetExecutingAssembly();
 			// The embedded TSQL mode is read every time, but it is written to the data directory
 			// only when no copy exists there.
-			using (Stream s = assembly.GetManifestResourceStream("AL" + assembly.GetName().Name + ".TSQL-Mode.xshd"))
+			using (Stream s = assembly.GetManifestResourceStream(assembly.GetName().Name + ".TSQL-Mode.xshd"))
 			{
 				using (StreamReader sw = new StreamReader(s))
 				{
